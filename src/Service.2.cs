@@ -193,7 +193,7 @@ namespace EvveVik
                         CoachScheduleID = item.CoachSchedule_ID,
                         CoachID = item.Coach_ID,
                         CoachNumber = item.Coach_Number,
-                        DepartureDateTime = item.Departure_Date.Value.ToString("yyyy-MM-dd hh:mm", culture),
+                        DepartureDateTime = item.Departure_Date.Value.ToString("yyyy-MM-dd HH:mm", culture),
                         CoachTypeID = item.CoachType_ID,
                         CoachTypeName = item.Name,
                         CoachTypeType = item.Type,

@@ -216,3 +216,156 @@ LANGUAGE sql AS $$
                     AND ($2 = 0 OR s.fromplace = (SELECT b.place_id::text FROM dbo."Branch" b WHERE b.branch_id = $2)))
     ORDER BY sp.subplace_id
 $$;
+
+-- Seats neither blocked nor sold.
+CREATE FUNCTION dbo.open_seats(schedule_guid varchar) RETURNS int
+LANGUAGE sql AS $$
+    SELECT count(*)::int FROM dbo."Coach_Seat" c
+    WHERE c.schedule_guid = $1 AND c.seat_status = 0
+      AND NOT EXISTS (SELECT 1 FROM dbo."SubTransactions" st WHERE st.coach_seat_id = c.coach_seat_id)
+$$;
+
+CREATE FUNCTION dbo.usp_select_schedule(deptdate varchar, deptdate2 varchar, pax varchar, fromplace varchar, toplace varchar,
+    company_id varchar, coachtype_id varchar, webtype varchar, fromsubplace varchar, tosubplace varchar, ampm varchar,
+    sitecompanyid varchar, ebver varchar, branch_id int)
+RETURNS TABLE (coachschedule_id int, departure_date timestamp, coach_id int, coach_number varchar, coachtype_id int, name varchar,
+               type varchar, subcompany varchar, currency char(3), ticketcost numeric, ticketcostcsd numeric, fromplace varchar,
+               fromsubplace varchar, toplace varchar, tosubplace varchar, fromsubplaceaddid int, tosubplaceaddid int,
+               schedule_guid varchar, availability int, total_seat int)
+LANGUAGE sql AS $$
+    SELECT s.coachschedule_id, s.departure_date, s.coach_id, s.coach_number, s.coachtype_id, s.coachtype_name, s.coachtype_type,
+           s.subcompany, s.currency, s.ticketcost, s.ticketcostcsd, s.fromplace, s.fromsubplace, s.toplace, s.tosubplace,
+           s.fromsubplaceaddid, s.tosubplaceaddid, s.guid, dbo.open_seats(s.guid),
+           (SELECT count(*)::int FROM dbo."Coach_Seat" c WHERE c.schedule_guid = s.guid)
+    FROM dbo.company_schedule s
+    WHERE s.departure_date::date BETWEEN $1::date AND $2::date
+      AND s.fromplace = $4 AND s.toplace = $5
+      AND ($9 = '0' OR s.fromsubplace = $9) AND ($10 = '0' OR s.tosubplace = $10)
+      AND ($6 = '0' OR s.company_id::text = $6) AND ($7 = '0' OR s.coachtype_id::text = $7)
+    ORDER BY s.departure_date, s.coachschedule_id
+$$;
+
+CREATE FUNCTION dbo.usp_select_coach_seat_bycoachscheduleid(coachscheduleid int)
+RETURNS TABLE (coach_seat_id int, seat_position_x int, seat_position_y varchar, seat_number varchar, seat_status int, deck int,
+               customername varchar, contact varchar, fromplace varchar, fromsubplace varchar, toplace varchar, tosubplace varchar,
+               create_user varchar, transaction_id int, subtransaction_id int)
+LANGUAGE sql AS $$
+    SELECT c.coach_seat_id, c.seat_position_x, c.seat_position_y, c.seat_number,
+           CASE WHEN st.subtransaction_id IS NULL THEN c.seat_status ELSE 1 END, c.deck,
+           st.customername, st.contact, fp.place_name, fsp.subplace_name, tp.place_name, tsp.subplace_name,
+           st.create_user, st.transaction_id, st.subtransaction_id
+    FROM dbo."CoachSchedule" s
+    JOIN dbo."Coach_Seat" c ON c.schedule_guid = s.guid
+    LEFT JOIN dbo."SubTransactions" st ON st.coach_seat_id = c.coach_seat_id
+    LEFT JOIN dbo."Places" fp ON st.subtransaction_id IS NOT NULL AND fp.place_id::text = s.fromplace
+    LEFT JOIN dbo."SubPlaces" fsp ON st.subtransaction_id IS NOT NULL AND fsp.subplace_id::text = s.fromsubplace
+    LEFT JOIN dbo."Places" tp ON st.subtransaction_id IS NOT NULL AND tp.place_id::text = s.toplace
+    LEFT JOIN dbo."SubPlaces" tsp ON st.subtransaction_id IS NOT NULL AND tsp.subplace_id::text = s.tosubplace
+    WHERE s.coachschedule_id = $1
+    ORDER BY c.deck, c.coach_seat_id
+$$;
+
+CREATE FUNCTION dbo.usp_select_coach_schedules_coachschedule_id2(coachschedule_id int)
+RETURNS TABLE (coachschedule_id int, guid varchar, sequenceguid varchar, currency char(3), ticketcost numeric, ticketcostcsd numeric,
+               fromplace varchar, fromsubplace varchar, toplace varchar, tosubplace varchar, fromsubplaceaddid int,
+               tosubplaceaddid int, company_id int)
+LANGUAGE sql AS $$
+    SELECT s.coachschedule_id, s.guid, s.sequenceguid, s.currency, s.ticketcost, s.ticketcostcsd, s.fromplace, s.fromsubplace,
+           s.toplace, s.tosubplace, s.fromsubplaceaddid, s.tosubplaceaddid, s.company_id
+    FROM dbo.company_schedule s
+    WHERE s.coachschedule_id = $1
+$$;
+
+CREATE FUNCTION dbo.usp_select_user_branch_loginid(login_id varchar)
+RETURNS TABLE (user_id int, login_id varchar, role varchar, is_peon char(1))
+LANGUAGE sql AS $$
+    SELECT u.user_id, u.login_id, u.role, u.is_peon FROM dbo."Users" u WHERE u.login_id = $1
+$$;
+
+CREATE FUNCTION dbo.usp_select_cashagent_balance(userid int, currency varchar)
+RETURNS TABLE (amount numeric, currency varchar, creditlimit numeric, login_id varchar, cash_agent_type varchar)
+LANGUAGE sql AS $$
+    SELECT d.amount, d.currency, d.creditlimit, u.login_id, u.cash_agent_type
+    FROM dbo."Deposit" d JOIN dbo."Users" u ON u.user_id = d.user_id
+    WHERE d.user_id = $1 AND d.currency = $2
+$$;
+
+CREATE FUNCTION dbo.bkg_select_coachseat_byguid(guid varchar)
+RETURNS TABLE (coach_seat_id int, seat_number varchar, seat_status int, timestamp_bigint bigint, deck int, schedule_guid varchar)
+LANGUAGE sql AS $$
+    SELECT c.coach_seat_id, c.seat_number, c.seat_status, c.time_stamp, c.deck, c.schedule_guid
+    FROM dbo."Coach_Seat" c WHERE c.schedule_guid = $1 ORDER BY c.coach_seat_id
+$$;
+
+CREATE FUNCTION dbo.usp_select_subtransaction_scguid2(coachschedule_id int, seat_number varchar)
+RETURNS TABLE (subtransaction_id int, seat_number varchar)
+LANGUAGE sql AS $$
+    SELECT st.subtransaction_id, st.seat_number FROM dbo."SubTransactions" st
+    WHERE st.coachschedule_id = $1 AND st.seat_number = $2
+$$;
+
+-- Holds the seat for the order $1; 1 (nothing held) where the seat's version is no longer $3.
+CREATE FUNCTION dbo.usp_insert_tempsubtrans(guid varchar, seat_num varchar, timestamp_bigint bigint, coach_seat_id int,
+    coachschedule_id int, nric varchar, passport varchar, ticketprice numeric, newticketprice numeric, schedule_guid varchar,
+    currency varchar, name varchar, contact varchar, meal int, nationality varchar, special varchar, company_id int,
+    round_trip_discount numeric, single_trip_discount numeric, tosubsubplace_id int, iscsd boolean, subsubplacegroupid int,
+    paxgender varchar, paxdob timestamp, paxpassportexpiry timestamp, specialpaxinfoid int, discountreason varchar,
+    seat_type varchar, agentid varchar, ticketref_id int, extraticketprice numeric, extracurrency varchar, coupon_no varchar,
+    namelistremark varchar, internalremark varchar, ticketcode varchar)
+RETURNS int
+LANGUAGE sql AS $$
+    WITH held AS (
+        INSERT INTO dbo.temp_subtrans (guid, seat_number, coach_seat_id, coachschedule_id, ticketprice, currency, name, contact,
+                                       iscsd, agentid, ticketcode)
+        SELECT $1, $2, c.coach_seat_id, $5, $8, $11, $12, $13, $21, $29, $36
+        FROM dbo."Coach_Seat" c WHERE c.coach_seat_id = $4 AND c.time_stamp = $3
+        RETURNING 1)
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM held) THEN 0 ELSE 1 END
+$$;
+
+-- Turns the seats held under tempguid ($14) into one transaction; its ID, or 0 where none is held.
+CREATE FUNCTION dbo.usp_insert_transactions_n_details_wtotalticket2(payment_type varchar, payment_mode varchar, member_id int,
+    num_ticket numeric, total_cost numeric, invoice_num varchar, status varchar, "user" varchar, field1 varchar, field2 varchar,
+    source varchar, payment_gateway varchar, settlement_currency varchar, tempguid varchar, totalticket int, discount numeric,
+    bank_name varchar, cheque_number varchar, payment_remark varchar, userloginid varchar, peonloginid varchar, boardingcode varchar)
+RETURNS int
+LANGUAGE sql AS $$
+    WITH held AS (DELETE FROM dbo.temp_subtrans WHERE guid = $14 RETURNING *),
+    trans AS (
+        INSERT INTO dbo."Transactions" (payment_type, payment_mode, create_user, source, num_ticket, total_cost)
+        SELECT $1, $2, $8, $11, $15, sum(held.ticketprice) FROM held HAVING count(*) > 0
+        RETURNING transaction_id),
+    sold AS (
+        INSERT INTO dbo."SubTransactions" (transaction_id, coachschedule_id, coach_seat_id, seat_number, ticket_price, currency,
+                                           customername, contact, iscsd, agent_id, ticket_code, boarding_code, create_user)
+        SELECT trans.transaction_id, held.coachschedule_id, held.coach_seat_id, held.seat_number, held.ticketprice, held.currency,
+               held.name, held.contact, held.iscsd, held.agentid, held.ticketcode, $22, $8
+        FROM held CROSS JOIN trans
+        RETURNING 1)
+    SELECT coalesce((SELECT transaction_id FROM trans), 0)
+$$;
+
+CREATE FUNCTION dbo.usp_insert_transactions_n_details_sequence2(payment_type varchar, payment_mode varchar, member_id int,
+    num_ticket numeric, total_cost numeric, invoice_num varchar, status varchar, "user" varchar, field1 varchar, field2 varchar,
+    source varchar, payment_gateway varchar, settlement_currency varchar, tempguid varchar, totalticket int, discount numeric,
+    bank_name varchar, cheque_number varchar, payment_remark varchar, userloginid varchar, peonloginid varchar, boardingcode varchar)
+RETURNS int
+LANGUAGE sql AS $$
+    SELECT dbo.usp_insert_transactions_n_details_wtotalticket2($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15,
+                                                               $16, $17, $18, $19, $20, $21, $22)
+$$;
+
+-- Blocks the seat of the same number on the other schedules of each sold seat's sequence.
+CREATE FUNCTION dbo.usp_blocksequenceseatpurchased(transactionid int, createuser varchar)
+RETURNS int
+LANGUAGE sql AS $$
+    WITH blocked AS (
+        UPDATE dbo."Coach_Seat" c SET seat_status = 2, update_user = $2
+        FROM dbo."SubTransactions" st
+        JOIN dbo."CoachSchedule" s ON s.coachschedule_id = st.coachschedule_id
+        JOIN dbo."CoachScheduleSequence" mine ON mine.scheduleguid = s.guid
+        JOIN dbo."CoachScheduleSequence" other ON other.sequenceguid = mine.sequenceguid AND other.scheduleguid <> s.guid
+        WHERE st.transaction_id = $1 AND c.schedule_guid = other.scheduleguid AND c.seat_number = st.seat_number
+        RETURNING 1)
+    SELECT count(*)::int FROM blocked
+$$;

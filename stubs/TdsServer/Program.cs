@@ -30,7 +30,6 @@ class TdsSession(TcpClient client, string pg)
     static readonly Regex Arg = new(@"@(\w+) = @(\w+)");
     static readonly ConcurrentDictionary<string, bool> ReturnsSet = new();
     static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
-    static readonly Encoding Latin1 = Encoding.Latin1;
 
     readonly NetworkStream stream = client.GetStream();
     NpgsqlConnection? db;
@@ -54,7 +53,7 @@ class TdsSession(TcpClient client, string pg)
                 }
             }
         }
-        catch (Exception e) when (e is IOException or NotSupportedException)
+        catch (Exception e)
         {
             Console.Error.WriteLine(e.Message);
         }
@@ -254,7 +253,7 @@ class TdsSession(TcpClient client, string pg)
                     int max = U8(), len = U8();
                     var kind = max == 8 ? NpgsqlDbType.Bigint : NpgsqlDbType.Integer;
                     var b = Take(len);
-                    return (len switch { 0 => null, 1 => b[0], 2 => BitConverter.ToInt16(b), 4 => BitConverter.ToInt32(b), _ => BitConverter.ToInt64(b) }, kind);
+                    return (len == 0 ? null : len == 8 ? BitConverter.ToInt64(b) : BitConverter.ToInt32(b), kind);
                 }
                 case 0x68: // BITN
                 {
@@ -291,7 +290,7 @@ class TdsSession(TcpClient client, string pg)
                 }
                 case 0xA7 or 0xAF or 0xE7 or 0xEF: // BIGVARCHAR, BIGCHAR, NVARCHAR, NCHAR
                 {
-                    var encoding = type >= 0xE7 ? Encoding.Unicode : Latin1;
+                    var encoding = type >= 0xE7 ? Encoding.Unicode : Encoding.Latin1;
                     ushort max = U16();
                     Take(5);
                     byte[]? bytes;

@@ -279,6 +279,7 @@ namespace EvveVik
                 // Read JSON data
                 StreamReader streamReader = new StreamReader(JSONdataStream);
                 string inputJSON = streamReader.ReadToEnd();
+                streamReader.Dispose();
 
                 // Deserialize JSON into object
                 JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
@@ -318,7 +319,7 @@ namespace EvveVik
                 int totalSeat = arrSelectedCoachSeatIDs.Length;
 
                 var noOfOrdinarySeat = 0;
-                noOfOrdinarySeat = totalSeat - objOrder.CSDCount;
+                noOfOrdinarySeat = totalSeat - Math.Min(objOrder.CSDCount, totalSeat);
 
                 var userData = dbContext.usp_Select_User_Branch_LoginID(objOrder.LoginID).FirstOrDefault();
 
@@ -335,7 +336,7 @@ namespace EvveVik
                 // Check balance for agent
                 if (userRole == "CashAgent" || userRole == "Agent")
                 {
-                    var totalCost = priceTicket * noOfOrdinarySeat + priceCSD * objOrder.CSDCount;
+                    var totalCost = priceTicket * noOfOrdinarySeat + priceCSD * (totalSeat - noOfOrdinarySeat);
 
                     // For cash agent
                     if (userRole == "CashAgent")
@@ -481,7 +482,7 @@ namespace EvveVik
                 string debitOrderID = "";
                 string confirmationCode = "";
 
-                int qty = arrSelectedCoachSeatIDs.Length;
+                int qty = lstFailedInsertSeat.Count;
                 string postTxnAgentCode = "";
                 string postTxnLoginId = "";
                 if (userRole == "Agent" || userRole == "CashAgent")

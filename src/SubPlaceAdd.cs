@@ -29,10 +29,10 @@ namespace EvveVik
         }
 
         /// <summary>
-        /// The database assigns this identity on insert and AutoSync.Always copies it back after
-        /// every insert and update, so any value set before SubmitChanges is overwritten.
+        /// The database assigns this identity on insert and AutoSync.OnInsert copies it back after
+        /// the insert, so any value set before SubmitChanges is overwritten.
         /// </summary>
-        [Column(Storage = "_SubPlaceAdd_ID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_SubPlaceAdd_ID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int SubPlaceAdd_ID
         {
             get

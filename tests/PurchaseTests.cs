@@ -4,8 +4,8 @@ namespace EvveVik.Tests;
 // and the sequence leg schedule 3 (seats 17-24).
 public class PurchaseTests
 {
-    static string Order(int schedule, string seats, string login, string name = "Ann Lee") =>
-        $"{{\"CoachScheduleID\":{schedule},\"SelectedCoachSeatID\":\"{seats}\",\"CSDCount\":0,\"CustomerName\":\"{name}\",\"CustomerContact\":\"0123\",\"LoginID\":\"{login}\"}}";
+    static string Order(int schedule, string seats, string login, string name = "Ann Lee", int csd = 0) =>
+        $"{{\"CoachScheduleID\":{schedule},\"SelectedCoachSeatID\":\"{seats}\",\"CSDCount\":{csd},\"CustomerName\":\"{name}\",\"CustomerContact\":\"0123\",\"LoginID\":\"{login}\"}}";
 
     static async Task<JsonElement> Seat(int schedule, int seat) =>
         (await Http.Get($"getCoachSeat/{schedule}")).EnumerateArray().Single(s => s.GetProperty("CoachSeatID").GetInt32() == seat);
@@ -61,6 +61,7 @@ public class PurchaseTests
         Assert.Equal(-6, noDeposit.GetProperty("Status").GetInt32());
         Assert.Contains("SGD", noDeposit.GetProperty("Message").GetString());
         Assert.Equal(-7, (await Http.Purchase(Order(5, "35", "cash2"))).GetProperty("Status").GetInt32());
+        Assert.Equal(-7, (await Http.Purchase(Order(5, "35", "cash2", csd: 5))).GetProperty("Status").GetInt32());
         Assert.Equal(0, (await Seat(5, 35)).GetProperty("SeatStatus").GetInt32());
     }
 

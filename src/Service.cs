@@ -1,1407 +1,568 @@
 using System;
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using System.Web.Script.Serialization;
-using System.Data;
-using System.Data.Linq;
-using System.Data.Linq.Mapping;
-using System.Data.SqlClient;
-using System.Dynamic;
 using System.Transactions;
+using System.Web.Script.Serialization;
 
 namespace EvveVik
 {
-    #region Classes
-
-    #region eCash
-    /// <summary>
-    /// Row shape returned by the pickup location procedure. No ColumnAttribute here sets Name, so
-    /// each property is matched to a result column by its own name. Renaming a property means it is
-    /// no longer filled unless the procedure's column is renamed to match.
-    /// </summary>
-    public class usp_Select_Pickup_LocationResult
+    public class Service : IService
     {
-        
-        /// <summary>
-        /// LINQ to SQL writes the column value straight into the field named in Storage and
-        /// bypasses the setter. The Storage string is only checked at run time, so renaming this
-        /// field without updating that string still compiles but breaks the mapping when rows are
-        /// read.
-        /// </summary>
-        private int _SubPlace_ID;
-        
-        private string _SubPlace_Name;
-        
-        private int _Place_ID;
-        
-        private string _Place_Name;
+        public List<Users> GetUserInfo(string loginID, string password)
+        {
+            try
+            {
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<Users> users = new List<Users>();
 
-        private string _Place_Name_OTH;
-
-        private string _SubPlace_Name_OTH;
-        
-        /// <summary>
-        /// LINQ to SQL needs a public parameterless constructor to create one instance per returned
-        /// row. Any constructor with parameters added later must keep this one alongside it.
-        /// </summary>
-        public usp_Select_Pickup_LocationResult()
-        {
-        }
-        
-        /// <summary>
-        /// An Int NOT NULL column maps to a non-nullable int. If the procedure ever returns NULL
-        /// here, reading the row fails instead of yielding zero.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubPlace_ID", DbType="Int NOT NULL")]
-        public int SubPlace_ID
-        {
-            get
-            {
-                return this._SubPlace_ID;
-            }
-            set
-            {
-                // The guard only skips assigning an equal value. No change notification is raised
-                // either way, so setting a property has no effect beyond updating the field.
-                if ((this._SubPlace_ID != value))
+                foreach (var item in context.usp_Select_User_LoginID_Password_FromCompanyID(loginID, password, 0))
                 {
-                    this._SubPlace_ID = value;
+                    users.Add(new Users
+                    {
+                        LoginID = item.Login_ID,
+                        Name = item.Name,
+                        Role = item.Role,
+                        CompanyID = item.CompanyID,
+                        BranchID = item.Branch_ID,
+                        BranchPlaceID = Convert.ToInt32(item.Place_ID),
+                        BranchSubPlaceID = Convert.ToInt32(item.SubPlace_ID),
+                        Commission = Convert.ToDecimal(item.Commission),
+                        CommissionType = item.Commission_Type.ToString(),
+                        CommTemplateID = Convert.ToInt32(item.CommTemplate_ID),
+                        MainAgentID = Convert.ToInt32(item.Main_Agent_ID)
+                    });
                 }
+                return users;
             }
-        }
-        
-        /// <summary>
-        /// The column allows NULL and maps to string, so a missing name reaches callers as null,
-        /// not as an empty string.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubPlace_Name", DbType="NVarChar(50)")]
-        public string SubPlace_Name
-        {
-            get
+            catch (Exception ex)
             {
-                return this._SubPlace_Name;
-            }
-            set
-            {
-                if ((this._SubPlace_Name != value))
-                {
-                    this._SubPlace_Name = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Place_ID", DbType="Int NOT NULL")]
-        public int Place_ID
-        {
-            get
-            {
-                return this._Place_ID;
-            }
-            set
-            {
-                if ((this._Place_ID != value))
-                {
-                    this._Place_ID = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// CanBeNull=false matches the NOT NULL in DbType. Code that reads this value can rely on a
-        /// non-null string only as long as the procedure keeps the column NOT NULL.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Place_Name", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
-        public string Place_Name
-        {
-            get
-            {
-                return this._Place_Name;
-            }
-            set
-            {
-                if ((this._Place_Name != value))
-                {
-                    this._Place_Name = value;
-                }
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
             }
         }
 
-        /// <summary>
-        /// The width of 50 describes the column only. A longer string assigned in code is not
-        /// truncated or rejected by this property.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Place_Name_OTH", DbType="NVarChar(50)")]
-        public string Place_Name_OTH
+        public List<Places> GetPlaces(string companyID)
         {
-            get
+            try
             {
-                return this._Place_Name_OTH;
-            }
-            set
-            {
-                if ((this._Place_Name_OTH != value))
+                int _comapnyID = Convert.ToInt32(companyID);
+
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<Places> places = new List<Places>();
+
+                foreach (var item in context.usp_Select_Places2(0, _comapnyID))
                 {
-                    this._Place_Name_OTH = value;
+                    places.Add(new Places
+                    {
+                        PlaceID = item.Place_ID,
+                        PlaceName = item.Place_Name,
+                        PlaceNameOTH = item.Place_Name_OTH
+                    });
                 }
+                return places;
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
             }
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SubPlace_Name_OTH", DbType = "NVarChar(50)")]
-        public string SubPlace_Name_OTH
+        public List<SubPlaces> GetSubPlaces(string companyID)
         {
-            get
+            try
             {
-                return this._SubPlace_Name_OTH;
-            }
-            set
-            {
-                if ((this._SubPlace_Name_OTH != value))
+                int _comapnyID = Convert.ToInt32(companyID);
+
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<SubPlaces> subPlaces = new List<SubPlaces>();
+
+                foreach (var item in context.usp_Select_SubPlaces2(0, _comapnyID))
                 {
-                    this._SubPlace_Name_OTH = value;
+                    subPlaces.Add(new SubPlaces
+                    {
+                        SubPlaceID = item.SubPlace_ID,
+                        PlaceID = item.Place_ID,
+                        SubPlaceName = item.SubPlace_Name,
+                        SubPlaceNameOTH = item.SubPlace_Name_OTH
+                    });
+                }
+                return subPlaces;
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        public List<PickupLocation> GetPickupLocation(string companyID, string branchID)
+        {
+            try
+            {
+                int _companyID = Convert.ToInt32(companyID);
+                int _branchID = Convert.ToInt32(branchID);
+
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<PickupLocation> pickupLocation = new List<PickupLocation>();
+
+                foreach (var item in context.usp_Select_Pickup_Location(_companyID, _branchID))
+                {
+                    pickupLocation.Add(new PickupLocation
+                    {
+                        PlaceID = item.Place_ID,
+                        PlaceName = item.Place_Name,
+                        PlaceNameOTH = item.Place_Name_OTH,
+                        SubPlaceID = item.SubPlace_ID,
+                        SubPlaceName = item.SubPlace_Name,
+                        SubPlaceNameOTH = item.SubPlace_Name_OTH
+                    });
+                }
+                return pickupLocation;
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        public List<DropoffLocation> GetDropoffLocation(string companyID, string branchID)
+        {
+            try
+            {
+                int _companyID = Convert.ToInt32(companyID);
+                int _branchID = Convert.ToInt32(branchID);
+
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<DropoffLocation> dropoffLocation = new List<DropoffLocation>();
+
+                foreach (var item in context.usp_Select_Dropoff_Location(_companyID, _branchID))
+                {
+                    dropoffLocation.Add(new DropoffLocation
+                    {
+                        PlaceID = item.Place_ID,
+                        PlaceName = item.Place_Name,
+                        PlaceNameOTH = item.Place_Name_OTH,
+                        SubPlaceID = item.SubPlace_ID,
+                        SubPlaceName = item.SubPlace_Name,
+                        SubPlaceNameOTH = item.SubPlace_Name_OTH
+                    });
+                }
+                return dropoffLocation;
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        public List<CoachSchedules> GetCoachSchedule(string companyID, string branchID, string fromDate, string toDate,
+            string fromPlaceID, string fromSubPlaceID, string toPlaceID, string toSubPlaceID, string coachTypeID)
+        {
+            try
+            {
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<CoachSchedules> coachSchedules = new List<CoachSchedules>();
+                CultureInfo culture = CultureInfo.GetCultureInfo("en-US");
+
+                ISingleResult<usp_Select_ScheduleResult> result = context.usp_Select_Schedule(
+                    fromDate, toDate, "0", fromPlaceID, toPlaceID, companyID, coachTypeID, "", fromSubPlaceID, toSubPlaceID, "All", "0", "EN", Convert.ToInt32(branchID));
+
+                foreach (var item in result)
+                {
+                    coachSchedules.Add(new CoachSchedules
+                    {
+                        CoachScheduleID = item.CoachSchedule_ID,
+                        CoachID = item.Coach_ID,
+                        CoachNumber = item.Coach_Number,
+                        DepartureDateTime = item.Departure_Date.Value.ToString("yyyy-MM-dd HH:mm", culture),
+                        CoachTypeID = item.CoachType_ID,
+                        CoachTypeName = item.Name,
+                        CoachTypeType = item.Type,
+                        SubCompanyName = item.SubCompany,
+                        Currency = item.Currency,
+                        TicketCost = Convert.ToDecimal(item.TicketCost),
+                        TicketCostCSD = Convert.ToDecimal(item.TicketCostCSD),
+                        FromPlaceID = Convert.ToInt32(item.FromPlace),
+                        FromSubPlaceID = Convert.ToInt32(item.FromSubPlace),
+                        FromSubPlaceAddID = Convert.ToInt32(item.FromSubPlaceAddID),
+                        ToPlaceID = Convert.ToInt32(item.ToPlace),
+                        ToSubPlaceID = Convert.ToInt32(item.ToSubPlace),
+                        ToSubPlaceAddID = Convert.ToInt32(item.ToSubPlaceAddID),
+                        ScheduleGUID = item.Schedule_GUID,
+                        Availability = Convert.ToInt32(item.Availability),
+                        TotalSeat = Convert.ToInt32(item.Total_Seat)
+                    });
+                }
+                return coachSchedules;
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        public List<CoachSeats> GetCoachSeat(string coachScheduleId)
+        {
+            try
+            {
+                int _coachScheduleID = Convert.ToInt32(coachScheduleId);
+
+                EBKDBDataContext context = new EBKDBDataContext();
+                List<CoachSeats> coachSeats = new List<CoachSeats>();
+
+                ISingleResult<usp_Select_Coach_Seat_ByCoachScheduleIDResult> result = context.usp_Select_Coach_Seat_ByCoachScheduleID(_coachScheduleID);
+
+                foreach (var item in result)
+                {
+                    coachSeats.Add(new CoachSeats
+                    {
+                        CoachSeatID = item.Coach_Seat_ID,
+                        SeatPositionX = Convert.ToInt32(item.Seat_Position_X),
+                        SeatPositionY = item.Seat_Position_Y,
+                        SeatNumber = item.Seat_Number,
+                        SeatStatus = Convert.ToInt32(item.Seat_Status),
+                        Deck = item.Deck,
+                        CustomerName = string.IsNullOrEmpty(item.CustomerName) ? "" : item.CustomerName,
+                        CustomerContact = string.IsNullOrEmpty(item.Contact) ? "" : item.Contact,
+                        FromPlaceName = item.FromPlace,
+                        FromSubPlaceName = item.FromSubPlace,
+                        ToPlaceName = item.ToPlace,
+                        ToSubPlaceName = item.ToSubPlace,
+                        ReservedID = Convert.ToInt32(item.Reserved_ID),
+                        SeatSoldBy = string.IsNullOrEmpty(item.Create_User) ? "" : item.Create_User,
+                        TransactionID = Convert.ToInt32(item.Transaction_ID),
+                        SubTransactionID = Convert.ToInt32(item.SubTransaction_ID)
+                    });
+                }
+
+                return coachSeats;
+            }
+            catch (Exception ex)
+            {
+                OutgoingWebResponseContext context = WebOperationContext.Current.OutgoingResponse;
+                context.StatusCode = HttpStatusCode.InternalServerError;
+                context.StatusDescription = ex.Message.Replace("\r\n", "");
+                return null;
+            }
+        }
+
+        public PurchaseResult PurchaseTicket(Stream JSONdataStream)
+        {
+            PurchaseResult result = new PurchaseResult();
+            result.TransactionID = 0;
+            result.CoachSeatID = "";
+
+            try
+            {
+                // Read JSON data
+                StreamReader streamReader = new StreamReader(JSONdataStream);
+                string inputJSON = streamReader.ReadToEnd();
+                streamReader.Dispose();
+
+                // Deserialize JSON into object
+                JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
+                var objOrder = jsSerializer.Deserialize<Order>(inputJSON);
+
+                if (objOrder == null)
+                {
+                    result.Status = -2;
+                    result.Message = "Failed to deserialize JSON string into Order object.";
+                    return result;
+                }
+
+                // Validate input
+                if (!((objOrder.CoachScheduleID > 0 && !string.IsNullOrEmpty(objOrder.SelectedCoachSeatID)) && !string.IsNullOrEmpty(objOrder.LoginID)))
+                {
+                    result.Status = -3;
+                    result.Message = "Missing data from POST.";
+                    return result;
+                }
+
+                // Get Coach Schedule and User data
+                EBKDBDataContext dbContext = new EBKDBDataContext();
+                var objCoachSchedule = dbContext.usp_Select_Coach_Schedules_CoachSchedule_ID2(objOrder.CoachScheduleID).SingleOrDefault();
+
+                if (objCoachSchedule == null)
+                {
+                    result.Status = -4;
+                    result.Message = "Coach Schedule cannot be found.";
+                    return result;
+                }
+
+                var priceCurrency = objCoachSchedule.Currency;
+                var priceTicket = Convert.ToDecimal(objCoachSchedule.TicketCost);
+                var priceCSD = Convert.ToDecimal(objCoachSchedule.TicketCostCSD);
+
+                var arrSelectedCoachSeatIDs = objOrder.SelectedCoachSeatID.Split(',');
+                int totalSeat = arrSelectedCoachSeatIDs.Length;
+
+                var noOfOrdinarySeat = 0;
+                noOfOrdinarySeat = totalSeat - Math.Min(objOrder.CSDCount, totalSeat);
+
+                var userData = dbContext.usp_Select_User_Branch_LoginID(objOrder.LoginID).FirstOrDefault();
+
+                if (userData == null)
+                {
+                    result.Status = -5;
+                    result.Message = "User data cannot be found.";
+                    return result;
+                }
+
+                var userRole = userData.Role;
+                var isPeon = userData.Is_Peon;
+
+                // Check balance for agent
+                if (userRole == "CashAgent" || userRole == "Agent")
+                {
+                    var totalCost = priceTicket * noOfOrdinarySeat + priceCSD * (totalSeat - noOfOrdinarySeat);
+
+                    // For cash agent
+                    if (userRole == "CashAgent")
+                    {
+                        var objCashAgentBalance = dbContext.usp_Select_CashAgent_Balance(userData.User_ID, priceCurrency).SingleOrDefault();
+
+                        if (objCashAgentBalance == null)
+                        {
+                            result.Status = -6;
+                            result.Message = "No balance for currency " + priceCurrency + ". Please top up in admin system.";
+                            return result;
+                        }
+
+                        var totalBalance = Convert.ToDecimal(objCashAgentBalance.Amount);
+
+                        if (totalCost > totalBalance)
+                        {
+                            result.Status = -7;
+                            result.Message = "Insufficient balance. Please top up through admin system.";
+                            return result;
+                        }
+                    }
+                }
+
+                // Get coach seat Guid, fromPlace, fromSubPlace, fromSubPlaceAddID, toPlace, toSubPlace, toSubPlaceAddID
+                var tempSubTransGUID = objCoachSchedule.GUID;
+                var scGUID = objCoachSchedule.SequenceGUID;
+                var fromPlace = Convert.ToInt32(objCoachSchedule.FromPlace);
+                var fromSubPlace = Convert.ToInt32(objCoachSchedule.FromSubPlace);
+                var fromSubPlaceAddID = Convert.ToInt32(objCoachSchedule.FromSubPlaceAddID);
+                var toPlace = Convert.ToInt32(objCoachSchedule.ToPlace);
+                var toSubPlace = Convert.ToInt32(objCoachSchedule.ToSubPlace);
+                var toSubPlaceAddID = Convert.ToInt32(objCoachSchedule.ToSubPlaceAddID);
+                var companyID = Convert.ToInt32(objCoachSchedule.Company_ID);
+
+                // Get agent LoginID
+                var agentLogin = "";
+                if (userRole == "Agent" || userRole == "CashAgent")
+                {
+                    agentLogin = objOrder.LoginID;
+                }
+
+                // Insert data into temporary subtransaction
+                var customerContact = objOrder.CustomerContact;
+                var customerName = objOrder.CustomerName;
+                var autoComm = 0;
+                var customerEmail = "";
+                var promotionCode = "";
+
+                var totalTransGUID = Guid.NewGuid().ToString();
+                var lstFailedInsertSeat = new List<string>();
+                var lstSelectedCoachSeatNumber = new List<string>();
+
+                int icsdCount = 0;
+                foreach (var coachSeatID in arrSelectedCoachSeatIDs)
+                {
+                    // Check selected coach seat: status and number
+                    var coachSeatData = dbContext.bkg_Select_CoachSeat_byGUID(tempSubTransGUID).Where(s => s.Coach_Seat_ID == Convert.ToInt32(coachSeatID) && s.Seat_Status == 0);
+
+                    foreach (var item in coachSeatData)
+                    {
+                        var seatNumber = item.Seat_Number;
+                        // Check subtrans if seat has been sold
+                        var objSubTran = dbContext.usp_Select_SubTransaction_ScGUID2(objOrder.CoachScheduleID, seatNumber).FirstOrDefault();
+
+                        if (objSubTran != null)
+                        {
+                            if (!lstSelectedCoachSeatNumber.Contains(seatNumber))
+                            {
+                                lstSelectedCoachSeatNumber.Add(seatNumber);
+                            }
+                        }
+                        else
+                        {
+                            var ticketCost = priceTicket;
+                            var ticketCostLocal = priceTicket;
+                            var isCommissionable = false;
+
+                            if (icsdCount < objOrder.CSDCount)
+                            {
+                                ticketCost = priceCSD;
+                                ticketCostLocal = priceCSD;
+                                isCommissionable = true;
+
+                                icsdCount++;
+                            }
+
+                            //Generate boarding pass code
+                            var GenUtil = new GeneratorUtil();
+
+                            var tempSubTransResult = dbContext.usp_Insert_tempsubtrans(
+                                totalTransGUID, seatNumber, Convert.ToInt64(item.timestamp_bigint), item.Coach_Seat_ID, objOrder.CoachScheduleID, "", "",
+                                ticketCost, ticketCostLocal, tempSubTransGUID, priceCurrency, customerName, customerContact,
+                                autoComm, customerEmail, promotionCode, companyID, 0, 0, 0, isCommissionable, 0, null, null, null, null,
+                                "", null, agentLogin, null, 0, "", null, "", "", GenUtil.GenerateBoardingCode());
+
+                            if (tempSubTransResult == 0)
+                            {
+                                if (!lstFailedInsertSeat.Contains(item.Coach_Seat_ID.ToString()))
+                                {
+                                    lstFailedInsertSeat.Add(item.Coach_Seat_ID.ToString());
+                                }
+                            }
+                        }
+                    }
+                }
+
+
+                // If no seat successfully created in tempsubtrans
+                if (lstFailedInsertSeat.Count == 0)
+                {
+                    if (lstSelectedCoachSeatNumber.Count > 0)
+                    {
+                        result.Status = -8;
+                        string delimiter = ",";
+                        result.Message = "The selected seat " + lstSelectedCoachSeatNumber.Aggregate((i, j) => i + delimiter + j) + " has been taken. Please try select another seat.";
+                        return result;
+                    }
+                    else
+                    {
+                        result.Status = -8;
+                        result.Message = "Insert tempsubtrans failed.";
+                        return result;
+                    }
+                }
+
+                //Process data from tempsubtrans into subtrans
+                string transactionType = "internal";
+                string paymentMethod = "Cash";
+                int promotionID = 0;
+                int discountedQty = 1;
+                decimal discountAmount = 0.0M;
+                string referenceNo = "";
+                string referenceDate = "e";
+                string cashierName = objOrder.LoginID;
+                string createUserName = objOrder.LoginID;
+                string source = "onepage2";
+                string langCode = "TALTEVO";
+                string merchantTransactionID = "";
+                string transGUID = totalTransGUID;
+
+                string creditOrderID = "";
+                string debitOrderID = "";
+                string confirmationCode = "";
+
+                int qty = lstFailedInsertSeat.Count;
+                string postTxnAgentCode = "";
+                string postTxnLoginId = "";
+                if (userRole == "Agent" || userRole == "CashAgent")
+                {
+                    postTxnAgentCode = objOrder.LoginID;
+                    if (isPeon == 'Y') { postTxnLoginId = objOrder.LoginID; } else { postTxnLoginId = ""; }
+                }
+
+                int pendingID = 0;
+
+                using (var transactionScope = new TransactionScope())
+                {
+                    if (!string.IsNullOrEmpty(scGUID))
+                    {
+                        var gen = new GeneratorUtil();
+
+                        pendingID = dbContext.usp_Insert_Transactions_N_Details_Sequence2(
+                        transactionType, paymentMethod, promotionID, discountedQty, discountAmount,
+                        referenceNo, referenceDate, cashierName, "",
+                        "", source, langCode, merchantTransactionID,
+                        transGUID, qty, 0.0M,
+                        creditOrderID, debitOrderID, confirmationCode, postTxnAgentCode, postTxnLoginId, gen.GenerateBoardingCode()
+                        );
+
+                        if (pendingID > 0)
+                        {
+                            //If purchase using sequence, completely block the remaining seat in the sequence if transaction done successfully
+                            int blockSeatResult = dbContext.usp_BlockSequenceSeatPurchased(pendingID, createUserName);
+
+                            if (blockSeatResult >= 0)
+                            {
+                                dbContext.SubmitChanges();
+                                transactionScope.Complete();
+                            }
+                            else
+                            {
+                                pendingID = 0;
+                            }
+                        }
+                    }
+                    else
+                    {
+
+                        var gen = new GeneratorUtil();
+                        pendingID = dbContext.usp_Insert_Transactions_N_Details_wTotalTicket2(
+                                        transactionType, paymentMethod, promotionID, discountedQty, discountAmount,
+                                        referenceNo, referenceDate, cashierName, "",
+                                        "", source, langCode, merchantTransactionID,
+                                        transGUID, qty, 0.0M,
+                                        creditOrderID, debitOrderID, confirmationCode, postTxnAgentCode, postTxnLoginId, gen.GenerateBoardingCode());
+
+                        if (pendingID > 0)
+                        {
+                            dbContext.SubmitChanges();
+                            transactionScope.Complete();
+                        }
+                    }
+                }
+
+                if (pendingID > 0)
+                {
+                    result.Status = 0;
+                    result.Message = "Success";
+                    result.TransactionID = pendingID;
+                    string delimiter = ",";
+                    result.CoachSeatID = lstFailedInsertSeat.Aggregate((i, j) => i + delimiter + j);
+                }
+                else
+                {
+                    result.Status = -9;
+                    result.Message = "Insert trans and subtrans failed.";
                 }
             }
+            catch (Exception ex)
+            {
+                result.Status = -1;
+                result.Message = "An exception occurred: " + ex.Message;
+            }
+
+            return result;
         }
     }
-    
-    /// <summary>
-    /// Has the same six columns, types and nullability as usp_Select_Pickup_LocationResult, but it
-    /// is a separate type with no shared base or interface. Code that handles both must copy values
-    /// between them or be written twice, and a column change made in one should be checked against
-    /// the other.
-    /// </summary>
-    public class usp_Select_Dropoff_LocationResult
-    {
-        private int _SubPlace_ID;
-
-        private string _SubPlace_Name;
-
-        private int _Place_ID;
-
-        private string _Place_Name;
-
-        private string _Place_Name_OTH;
-
-        private string _SubPlace_Name_OTH;
-
-        /// <summary>
-        /// Parameterless constructor required for row materialization, as in the pickup result.
-        /// </summary>
-        public usp_Select_Dropoff_LocationResult()
-        {
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SubPlace_ID", DbType = "Int NOT NULL")]
-        public int SubPlace_ID
-        {
-            get
-            {
-                return this._SubPlace_ID;
-            }
-            set
-            {
-                if ((this._SubPlace_ID != value))
-                {
-                    this._SubPlace_ID = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SubPlace_Name", DbType = "NVarChar(50)")]
-        public string SubPlace_Name
-        {
-            get
-            {
-                return this._SubPlace_Name;
-            }
-            set
-            {
-                if ((this._SubPlace_Name != value))
-                {
-                    this._SubPlace_Name = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Place_ID", DbType = "Int NOT NULL")]
-        public int Place_ID
-        {
-            get
-            {
-                return this._Place_ID;
-            }
-            set
-            {
-                if ((this._Place_ID != value))
-                {
-                    this._Place_ID = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Place_Name", DbType = "NVarChar(50) NOT NULL", CanBeNull = false)]
-        public string Place_Name
-        {
-            get
-            {
-                return this._Place_Name;
-            }
-            set
-            {
-                if ((this._Place_Name != value))
-                {
-                    this._Place_Name = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Place_Name_OTH", DbType = "NVarChar(50)")]
-        public string Place_Name_OTH
-        {
-            get
-            {
-                return this._Place_Name_OTH;
-            }
-            set
-            {
-                if ((this._Place_Name_OTH != value))
-                {
-                    this._Place_Name_OTH = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SubPlace_Name_OTH", DbType = "NVarChar(50)")]
-        public string SubPlace_Name_OTH
-        {
-            get
-            {
-                return this._SubPlace_Name_OTH;
-            }
-            set
-            {
-                if ((this._SubPlace_Name_OTH != value))
-                {
-                    this._SubPlace_Name_OTH = value;
-                }
-            }
-        }
-    }
-
-    /// <summary>
-    /// Row shape of the schedule procedure: route, operator, coach, pricing, capacity and amenity
-    /// columns in one flat record. Only the NOT NULL columns map to non-nullable types. All other
-    /// values may be null on any row and must be checked before use.
-    /// </summary>
-    public class usp_Select_ScheduleResult
-    {
-        private int _CoachSchedule_ID;
-
-        /// <summary>
-        /// Nullable because the DateTime column allows NULL. SQL datetime stores time in steps of
-        /// roughly 3 ms, so comparing two values read here is safe, but one may differ slightly
-        /// from a DateTime built in code.
-        /// </summary>
-        private System.Nullable<System.DateTime> _Departure_Date;
-
-        /// <summary>
-        /// FromPlace and ToPlace are VarChar here, while the seat result maps columns with the same
-        /// names as NVarChar. Characters outside the database code page cannot survive in these
-        /// VarChar columns.
-        /// </summary>
-        private string _FromPlace;
-
-        private string _ToPlace;
-
-        private string _Company_Name;
-
-        /// <summary>
-        /// Name and Company_Name are both NOT NULL strings of up to 100 characters and are filled
-        /// from separate columns.
-        /// </summary>
-        private string _Name;
-        /// <summary>
-        /// Type is VarChar(10) NOT NULL. Inside this class the bare name Type resolves to this
-        /// property, not to System.Type.
-        /// </summary>
-        private string _Type;
-        /// <summary>
-        /// TicketCost, TicketCostCSD and TicketCostCSD1 are three independent Money columns, and
-        /// nothing here relates their values.
-        /// </summary>
-        private System.Nullable<decimal> _TicketCost;
-
-        private System.Nullable<decimal> _TicketCostCSD;
-
-        private string _GUID;
-
-        private int _Company_ID;
-
-        private System.Nullable<int> _Company_Rank;
-
-        private string _LogoFileName;
-
-        private string _Currency;
-
-        private string _Coach_Number;
-
-        private int _Coach_ID;
-
-        private string _FromSubPlace;
-
-        private string _ToSubPlace;
-
-        private System.Nullable<int> _FromSubPlaceAddID;
-
-        private System.Nullable<int> _ToSubPlaceAddID;
-
-        private int _CoachType_ID;
-
-        private int _MealProvided;
-
-        private System.Nullable<decimal> _Schedule_Discount;
-
-        private System.Nullable<char> _Schedule_DiscountType;
-
-        private System.Nullable<decimal> _Schedule_AdminCharge;
-
-        private System.Nullable<char> _Schedule_AdminChargeType;
-
-        private string _SubCompany;
-
-        private System.Nullable<int> _Template_ID;
-
-        private string _Schedule_GUID;
-
-        private System.Nullable<int> _Availability;
-
-        private System.Nullable<int> _Total_Seat;
-
-        private System.Nullable<int> _PersonalTV;
-
-        private System.Nullable<int> _CentralTV;
-
-        private System.Nullable<int> _PowerPlug;
-
-        private System.Nullable<int> _Wifi;
-
-        private System.Nullable<int> _FoodonBoard;
-
-        private System.Nullable<int> _Recliningchair;
-
-        private System.Nullable<int> _Massagechair;
-
-        private System.Nullable<decimal> _TicketCostCSD1;
-
-        public usp_Select_ScheduleResult()
-        {
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CoachSchedule_ID", DbType="Int NOT NULL")]
-        public int CoachSchedule_ID
-        {
-            get
-            {
-                return this._CoachSchedule_ID;
-            }
-            set
-            {
-                if ((this._CoachSchedule_ID != value))
-                {
-                    this._CoachSchedule_ID = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Departure_Date", DbType="DateTime")]
-        public System.Nullable<System.DateTime> Departure_Date
-        {
-            get
-            {
-                return this._Departure_Date;
-            }
-            set
-            {
-                if ((this._Departure_Date != value))
-                {
-                    this._Departure_Date = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromPlace", DbType="VarChar(50)")]
-        public string FromPlace
-        {
-            get
-            {
-                return this._FromPlace;
-            }
-            set
-            {
-                if ((this._FromPlace != value))
-                {
-                    this._FromPlace = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToPlace", DbType="VarChar(50)")]
-        public string ToPlace
-        {
-            get
-            {
-                return this._ToPlace;
-            }
-            set
-            {
-                if ((this._ToPlace != value))
-                {
-                    this._ToPlace = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Company_Name", DbType="NVarChar(100) NOT NULL", CanBeNull=false)]
-        public string Company_Name
-        {
-            get
-            {
-                return this._Company_Name;
-            }
-            set
-            {
-                if ((this._Company_Name != value))
-                {
-                    this._Company_Name = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(100) NOT NULL", CanBeNull=false)]
-        public string Name
-        {
-            get
-            {
-                return this._Name;
-            }
-            set
-            {
-                if ((this._Name != value))
-                {
-                    this._Name = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Type", DbType="VarChar(10) NOT NULL", CanBeNull=false)]
-        public string Type
-        {
-            get
-            {
-                return this._Type;
-            }
-            set
-            {
-                if ((this._Type != value))
-                {
-                    this._Type = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Money maps to decimal, and SQL money keeps four decimal places, so 12.34567 comes back
-        /// as 12.3457. The value is nullable, and lifted arithmetic on a null fare yields null:
-        /// TicketCost + 5 is null when TicketCost is null.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TicketCost", DbType="Money")]
-        public System.Nullable<decimal> TicketCost
-        {
-            get
-            {
-                return this._TicketCost;
-            }
-            set
-            {
-                if ((this._TicketCost != value))
-                {
-                    this._TicketCost = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TicketCostCSD", DbType="Money")]
-        public System.Nullable<decimal> TicketCostCSD
-        {
-            get
-            {
-                return this._TicketCostCSD;
-            }
-            set
-            {
-                if ((this._TicketCostCSD != value))
-                {
-                    this._TicketCostCSD = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// GUID and Schedule_GUID are held as VarChar(50) strings, not System.Guid. Comparisons
-        /// between them are plain string comparisons and are sensitive to case and formatting.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GUID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
-        public string GUID
-        {
-            get
-            {
-                return this._GUID;
-            }
-            set
-            {
-                if ((this._GUID != value))
-                {
-                    this._GUID = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Company_ID", DbType="Int NOT NULL")]
-        public int Company_ID
-        {
-            get
-            {
-                return this._Company_ID;
-            }
-            set
-            {
-                if ((this._Company_ID != value))
-                {
-                    this._Company_ID = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Company_Rank is nullable. When ordering by it with LINQ to Objects, null sorts before
-        /// every number.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Company_Rank", DbType="Int")]
-        public System.Nullable<int> Company_Rank
-        {
-            get
-            {
-                return this._Company_Rank;
-            }
-            set
-            {
-                if ((this._Company_Rank != value))
-                {
-                    this._Company_Rank = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LogoFileName", DbType="VarChar(255)")]
-        public string LogoFileName
-        {
-            get
-            {
-                return this._LogoFileName;
-            }
-            set
-            {
-                if ((this._LogoFileName != value))
-                {
-                    this._LogoFileName = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Char(3) is fixed width, so a shorter stored code comes back padded with trailing spaces,
-        /// e.g. "AB" arrives as "AB ". Compare after trimming if the stored codes can be shorter
-        /// than three characters.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Currency", DbType="Char(3)")]
-        public string Currency
-        {
-            get
-            {
-                return this._Currency;
-            }
-            set
-            {
-                if ((this._Currency != value))
-                {
-                    this._Currency = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Coach_Number", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
-        public string Coach_Number
-        {
-            get
-            {
-                return this._Coach_Number;
-            }
-            set
-            {
-                if ((this._Coach_Number != value))
-                {
-                    this._Coach_Number = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Coach_ID", DbType="Int NOT NULL")]
-        public int Coach_ID
-        {
-            get
-            {
-                return this._Coach_ID;
-            }
-            set
-            {
-                if ((this._Coach_ID != value))
-                {
-                    this._Coach_ID = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromSubPlace", DbType="VarChar(50)")]
-        public string FromSubPlace
-        {
-            get
-            {
-                return this._FromSubPlace;
-            }
-            set
-            {
-                if ((this._FromSubPlace != value))
-                {
-                    this._FromSubPlace = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToSubPlace", DbType="VarChar(50)")]
-        public string ToSubPlace
-        {
-            get
-            {
-                return this._ToSubPlace;
-            }
-            set
-            {
-                if ((this._ToSubPlace != value))
-                {
-                    this._ToSubPlace = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// FromSubPlaceAddID and ToSubPlaceAddID are nullable ints, kept apart from the
-        /// FromSubPlace and ToSubPlace name strings.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromSubPlaceAddID", DbType="Int")]
-        public System.Nullable<int> FromSubPlaceAddID
-        {
-            get
-            {
-                return this._FromSubPlaceAddID;
-            }
-            set
-            {
-                if ((this._FromSubPlaceAddID != value))
-                {
-                    this._FromSubPlaceAddID = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToSubPlaceAddID", DbType="Int")]
-        public System.Nullable<int> ToSubPlaceAddID
-        {
-            get
-            {
-                return this._ToSubPlaceAddID;
-            }
-            set
-            {
-                if ((this._ToSubPlaceAddID != value))
-                {
-                    this._ToSubPlaceAddID = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CoachType_ID", DbType="Int NOT NULL")]
-        public int CoachType_ID
-        {
-            get
-            {
-                return this._CoachType_ID;
-            }
-            set
-            {
-                if ((this._CoachType_ID != value))
-                {
-                    this._CoachType_ID = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// MealProvided is Int NOT NULL and is always present, unlike the nullable amenity columns
-        /// further down.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MealProvided", DbType="Int NOT NULL")]
-        public int MealProvided
-        {
-            get
-            {
-                return this._MealProvided;
-            }
-            set
-            {
-                if ((this._MealProvided != value))
-                {
-                    this._MealProvided = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// The discount amount is held apart from its one-character type code in
-        /// Schedule_DiscountType. This record only carries the two values and never applies the
-        /// discount to any fare.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Schedule_Discount", DbType="Money")]
-        public System.Nullable<decimal> Schedule_Discount
-        {
-            get
-            {
-                return this._Schedule_Discount;
-            }
-            set
-            {
-                if ((this._Schedule_Discount != value))
-                {
-                    this._Schedule_Discount = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Char(1) maps to char?, which is null when the column is NULL. Comparing a null value
-        /// with a char literal gives false rather than throwing.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Schedule_DiscountType", DbType="Char(1)")]
-        public System.Nullable<char> Schedule_DiscountType
-        {
-            get
-            {
-                return this._Schedule_DiscountType;
-            }
-            set
-            {
-                if ((this._Schedule_DiscountType != value))
-                {
-                    this._Schedule_DiscountType = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Like the discount, the admin charge amount and its type code in Schedule_AdminChargeType
-        /// arrive separately and are not combined here.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Schedule_AdminCharge", DbType="Money")]
-        public System.Nullable<decimal> Schedule_AdminCharge
-        {
-            get
-            {
-                return this._Schedule_AdminCharge;
-            }
-            set
-            {
-                if ((this._Schedule_AdminCharge != value))
-                {
-                    this._Schedule_AdminCharge = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Schedule_AdminChargeType", DbType="Char(1)")]
-        public System.Nullable<char> Schedule_AdminChargeType
-        {
-            get
-            {
-                return this._Schedule_AdminChargeType;
-            }
-            set
-            {
-                if ((this._Schedule_AdminChargeType != value))
-                {
-                    this._Schedule_AdminChargeType = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubCompany", DbType="NVarChar(50)")]
-        public string SubCompany
-        {
-            get
-            {
-                return this._SubCompany;
-            }
-            set
-            {
-                if ((this._SubCompany != value))
-                {
-                    this._SubCompany = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Template_ID is nullable, so a schedule row may carry no template.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Template_ID", DbType="Int")]
-        public System.Nullable<int> Template_ID
-        {
-            get
-            {
-                return this._Template_ID;
-            }
-            set
-            {
-                if ((this._Template_ID != value))
-                {
-                    this._Template_ID = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Schedule_GUID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
-        public string Schedule_GUID
-        {
-            get
-            {
-                return this._Schedule_GUID;
-            }
-            set
-            {
-                if ((this._Schedule_GUID != value))
-                {
-                    this._Schedule_GUID = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Availability and Total_Seat are filled independently and both may be null. Nothing in
-        /// this record keeps Availability at or below Total_Seat, and subtracting one from the
-        /// other yields null if either is null.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Availability", DbType="Int")]
-        public System.Nullable<int> Availability
-        {
-            get
-            {
-                return this._Availability;
-            }
-            set
-            {
-                if ((this._Availability != value))
-                {
-                    this._Availability = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Total_Seat", DbType="Int")]
-        public System.Nullable<int> Total_Seat
-        {
-            get
-            {
-                return this._Total_Seat;
-            }
-            set
-            {
-                if ((this._Total_Seat != value))
-                {
-                    this._Total_Seat = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Each amenity column (PersonalTV through Massagechair) is a nullable int. A null here is
-        /// distinct from 0, so a test such as PersonalTV &gt; 0 is false for null as well as for 0.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonalTV", DbType="Int")]
-        public System.Nullable<int> PersonalTV
-        {
-            get
-            {
-                return this._PersonalTV;
-            }
-            set
-            {
-                if ((this._PersonalTV != value))
-                {
-                    this._PersonalTV = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CentralTV", DbType="Int")]
-        public System.Nullable<int> CentralTV
-        {
-            get
-            {
-                return this._CentralTV;
-            }
-            set
-            {
-                if ((this._CentralTV != value))
-                {
-                    this._CentralTV = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PowerPlug", DbType="Int")]
-        public System.Nullable<int> PowerPlug
-        {
-            get
-            {
-                return this._PowerPlug;
-            }
-            set
-            {
-                if ((this._PowerPlug != value))
-                {
-                    this._PowerPlug = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Wifi", DbType="Int")]
-        public System.Nullable<int> Wifi
-        {
-            get
-            {
-                return this._Wifi;
-            }
-            set
-            {
-                if ((this._Wifi != value))
-                {
-                    this._Wifi = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FoodonBoard", DbType="Int")]
-        public System.Nullable<int> FoodonBoard
-        {
-            get
-            {
-                return this._FoodonBoard;
-            }
-            set
-            {
-                if ((this._FoodonBoard != value))
-                {
-                    this._FoodonBoard = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Recliningchair", DbType="Int")]
-        public System.Nullable<int> Recliningchair
-        {
-            get
-            {
-                return this._Recliningchair;
-            }
-            set
-            {
-                if ((this._Recliningchair != value))
-                {
-                    this._Recliningchair = value;
-                }
-            }
-        }
-        
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Massagechair", DbType="Int")]
-        public System.Nullable<int> Massagechair
-        {
-            get
-            {
-                return this._Massagechair;
-            }
-            set
-            {
-                if ((this._Massagechair != value))
-                {
-                    this._Massagechair = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        /// Matched to a result column named TicketCostCSD1, separate from TicketCostCSD. The two
-        /// are read from different columns and may differ.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TicketCostCSD1", DbType="Money")]
-        public System.Nullable<decimal> TicketCostCSD1
-        {
-            get
-            {
-                return this._TicketCostCSD1;
-            }
-            set
-            {
-                if ((this._TicketCostCSD1 != value))
-                {
-                    this._TicketCostCSD1 = value;
-                }
-            }
-        }
-    }
-
-    /// <summary>
-    /// Row shape of the seat procedure for a coach schedule. Only Coach_Seat_ID and Deck are NOT
-    /// NULL. Position, status, customer, contact, place and all ID columns may be null on any row.
-    /// </summary>
-    public class usp_Select_Coach_Seat_ByCoachScheduleIDResult
-    {
-        private int _Coach_Seat_ID;
-
-        /// <summary>
-        /// Seat_Position_X is an int while Seat_Position_Y is VarChar(4). Ordering by Y compares
-        /// text, so "10" sorts before "9"; parse it first if numeric order is needed.
-        /// </summary>
-        private System.Nullable<int> _Seat_Position_X;
-
-        private string _Seat_Position_Y;
-
-        /// <summary>
-        /// Seat_Number is VarChar(4), so a value never exceeds four characters when read. A longer
-        /// value set in code is not checked here.
-        /// </summary>
-        private string _Seat_Number;
-
-        private System.Nullable<int> _Seat_Status;
-
-        private string _CustomerName;
-
-        private string _Contact;
-
-        private string _FromPlace;
-
-        private string _ToPlace;
-
-        private string _FromSubPlace;
-
-        private string _ToSubPlace;
-
-        private System.Nullable<int> _Reserved_ID;
-
-        private int _Deck;
-
-        private string _Create_User;
-
-        private System.Nullable<int> _Transaction_ID;
-
-        private System.Nullable<int> _SubTransaction_ID;
-
-        public usp_Select_Coach_Seat_ByCoachScheduleIDResult()
-        {
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Coach_Seat_ID", DbType = "Int NOT NULL")]
-        public int Coach_Seat_ID
-        {
-            get
-            {
-                return this._Coach_Seat_ID;
-            }
-            set
-            {
-                if ((this._Coach_Seat_ID != value))
-                {
-                    this._Coach_Seat_ID = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Seat_Position_X", DbType = "Int")]
-        public System.Nullable<int> Seat_Position_X
-        {
-            get
-            {
-                return this._Seat_Position_X;
-            }
-            set
-            {
-                if ((this._Seat_Position_X != value))
-                {
-                    this._Seat_Position_X = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Seat_Position_Y", DbType = "VarChar(4)")]
-        public string Seat_Position_Y
-        {
-            get
-            {
-                return this._Seat_Position_Y;
-            }
-            set
-            {
-                if ((this._Seat_Position_Y != value))
-                {
-                    this._Seat_Position_Y = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Seat_Number", DbType = "VarChar(4)")]
-        public string Seat_Number
-        {
-            get
-            {
-                return this._Seat_Number;
-            }
-            set
-            {
-                if ((this._Seat_Number != value))
-                {
-                    this._Seat_Number = value;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Seat_Status is nullable, so null must be handled separately from every status code.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Seat_Status", DbType = "Int")]
-        public System.Nullable<int> Seat_Status
-        {
-            get
-            {
-                return this._Seat_Status;
-            }
-            set
-            {
-                if ((this._Seat_Status != value))
-                {
-                    this._Seat_Status = value;
-                }
-            }
-        }
-
-        /// <summary>
-        /// CustomerName and Contact are VarChar, while the place names below are NVarChar.
-        /// Characters outside the database code page cannot survive in these two columns.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CustomerName", DbType = "VarChar(150)")]
-        public string CustomerName
-        {
-            get
-            {
-                return this._CustomerName;
-            }
-            set
-            {
-                if ((this._CustomerName != value))
-                {
-                    this._CustomerName = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Contact", DbType = "VarChar(50)")]
-        public string Contact
-        {
-            get
-            {
-                return this._Contact;
-            }
-            set
-            {
-                if ((this._Contact != value))
-                {
-                    this._Contact = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FromPlace", DbType = "NVarChar(50)")]
-        public string FromPlace
-        {
-            get
-            {
-                return this._FromPlace;
-            }
-            set
-            {
-                if ((this._FromPlace != value))
-                {
-                    this._FromPlace = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ToPlace", DbType = "NVarChar(50)")]
-        public string ToPlace
-        {
-            get
-            {
-                return this._ToPlace;
-            }
-            set
-            {
-                if ((this._ToPlace != value))
-                {
-                    this._ToPlace = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FromSubPlace", DbType = "NVarChar(50)")]
-        public string FromSubPlace
-        {
-            get
-            {
-                return this._FromSubPlace;
-            }
-            set
-            {
-                if ((this._FromSubPlace != value))
-                {
-                    this._FromSubPlace = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ToSubPlace", DbType = "NVarChar(50)")]
-        public string ToSubPlace
-        {
-            get
-            {
-                return this._ToSubPlace;
-            }
-            set
-            {
-                if ((this._ToSubPlace != value))
-                {
-                    this._ToSubPlace = value;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Reserved_ID, Transaction_ID and SubTransaction_ID are nullable independently of each
-        /// other. Nothing here ties one being set to another being set.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Reserved_ID", DbType = "Int")]
-        public System.Nullable<int> Reserved_ID
-        {
-            get
-            {
-                return this._Reserved_ID;
-            }
-            set
-            {
-                if ((this._Reserved_ID != value))
-                {
-                    this._Reserved_ID = value;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Deck is Int NOT NULL, so every seat row carries a deck number. Grouping seats by Deck
-        /// therefore never produces a null key.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Deck", DbType = "Int NOT NULL")]
-        public int Deck
-        {
-            get
-            {
-                return this._Deck;
-            }
-            set
-            {
-                if ((this._Deck != value))
-                {
-                    this._Deck = value;
-                }
-            }
-        }
-
-        /// <summary>
-        /// Create_User is VarChar(50) and nullable, and it is read like any other column with no
-        /// check on its content.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Create_User", DbType = "VarChar(50)")]
-        public string Create_User
-        {
-            get
-            {
-                return this._Create_User;
-            }
-            set
-            {
-                if ((this._Create_User != value))
-                {
-                    this._Create_User = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Transaction_ID", DbType = "Int")]
-        public System.Nullable<int> Transaction_ID
-        {
-            get
-            {
-                return this._Transaction_ID;
-            }
-            set
-            {
-                if ((this._Transaction_ID != value))
-                {
-                    this._Transaction_ID = value;
-                }
-            }
-        }
-
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SubTransaction_ID", DbType = "Int")]
-        public System.Nullable<int> SubTransaction_ID
-        {
-            get
-            {
-                return this._SubTransaction_ID;
-            }
-            set
-            {
-                if ((this._SubTransaction_ID != value))
-                {
-                    this._SubTransaction_ID = value;
-                }
-            }
-        }
-    }
-    #endregion
-    #endregion
-
 }

@@ -106,14 +106,11 @@ namespace EvveVik
                     {
                         throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
                     }
-                    // The hook names use this lower-case spelling. An implementing partial must
-                    // match it exactly, because an implementation with no matching declaration
-                    // does not compile.
-                    this.OncoachType_idChanging(value);
+                    this.OnCoachType_IDChanging(value);
                     this.SendPropertyChanging();
                     this._CoachType_ID = value;
                     this.SendPropertyChanged("CoachType_ID");
-                    this.OncoachType_idChanged();
+                    this.OnCoachType_IDChanged();
                 }
             }
         }
@@ -508,14 +505,13 @@ namespace EvveVik
             entity.Coach = null;
         }
         /// <summary>
-        /// If nothing implements these hooks, the language removes them along with every call to
-        /// them. The CoachType hooks keep the spelling OncoachType_id.
+        /// If nothing implements these hooks, the language removes them along with every call to them.
         /// </summary>
         partial void OnCreated();
         partial void OnCoach_IDChanging(int value);
         partial void OnCoach_IDChanged();
-        partial void OncoachType_idChanging(int value);
-        partial void OncoachType_idChanged();
+        partial void OnCoachType_IDChanging(int value);
+        partial void OnCoachType_IDChanged();
         partial void OnNameChanging(string value);
         partial void OnNameChanged();
         partial void OnCoach_NumberChanging(string value);

@@ -53,12 +53,12 @@ namespace EvveVik
         {
             try
             {
-                int _comapnyID = Convert.ToInt32(companyID);
+                int _companyID = Convert.ToInt32(companyID);
 
                 EBKDBDataContext context = new EBKDBDataContext();
                 List<Places> places = new List<Places>();
 
-                foreach (var item in context.usp_Select_Places2(0, _comapnyID))
+                foreach (var item in context.usp_Select_Places2(0, _companyID))
                 {
                     places.Add(new Places
                     {
@@ -82,12 +82,12 @@ namespace EvveVik
         {
             try
             {
-                int _comapnyID = Convert.ToInt32(companyID);
+                int _companyID = Convert.ToInt32(companyID);
 
                 EBKDBDataContext context = new EBKDBDataContext();
                 List<SubPlaces> subPlaces = new List<SubPlaces>();
 
-                foreach (var item in context.usp_Select_SubPlaces2(0, _comapnyID))
+                foreach (var item in context.usp_Select_SubPlaces2(0, _companyID))
                 {
                     subPlaces.Add(new SubPlaces
                     {
@@ -361,8 +361,8 @@ namespace EvveVik
                     }
                 }
 
-                // Get coach seat Guid, fromPlace, fromSubPlace, fromSubPlaceAddID, toPlace, toSubPlace, toSubPlaceAddID
-                var tempSubTransGUID = objCoachSchedule.GUID;
+                // Get schedule Guid, fromPlace, fromSubPlace, fromSubPlaceAddID, toPlace, toSubPlace, toSubPlaceAddID
+                var scheduleGUID = objCoachSchedule.GUID;
                 var scGUID = objCoachSchedule.SequenceGUID;
                 var fromPlace = Convert.ToInt32(objCoachSchedule.FromPlace);
                 var fromSubPlace = Convert.ToInt32(objCoachSchedule.FromSubPlace);
@@ -387,14 +387,14 @@ namespace EvveVik
                 var promotionCode = "";
 
                 var totalTransGUID = Guid.NewGuid().ToString();
-                var lstFailedInsertSeat = new List<string>();
-                var lstSelectedCoachSeatNumber = new List<string>();
+                var lstInsertedSeat = new List<string>();
+                var lstTakenCoachSeatNumber = new List<string>();
 
                 int icsdCount = 0;
                 foreach (var coachSeatID in arrSelectedCoachSeatIDs)
                 {
                     // Check selected coach seat: status and number
-                    var coachSeatData = dbContext.bkg_Select_CoachSeat_byGUID(tempSubTransGUID).Where(s => s.Coach_Seat_ID == Convert.ToInt32(coachSeatID) && s.Seat_Status == 0);
+                    var coachSeatData = dbContext.bkg_Select_CoachSeat_byGUID(scheduleGUID).Where(s => s.Coach_Seat_ID == Convert.ToInt32(coachSeatID) && s.Seat_Status == 0);
 
                     foreach (var item in coachSeatData)
                     {
@@ -404,9 +404,9 @@ namespace EvveVik
 
                         if (objSubTran != null)
                         {
-                            if (!lstSelectedCoachSeatNumber.Contains(seatNumber))
+                            if (!lstTakenCoachSeatNumber.Contains(seatNumber))
                             {
-                                lstSelectedCoachSeatNumber.Add(seatNumber);
+                                lstTakenCoachSeatNumber.Add(seatNumber);
                             }
                         }
                         else
@@ -429,15 +429,15 @@ namespace EvveVik
 
                             var tempSubTransResult = dbContext.usp_Insert_tempsubtrans(
                                 totalTransGUID, seatNumber, Convert.ToInt64(item.timestamp_bigint), item.Coach_Seat_ID, objOrder.CoachScheduleID, "", "",
-                                ticketCost, ticketCostLocal, tempSubTransGUID, priceCurrency, customerName, customerContact,
+                                ticketCost, ticketCostLocal, scheduleGUID, priceCurrency, customerName, customerContact,
                                 autoComm, customerEmail, promotionCode, companyID, 0, 0, 0, isCommissionable, 0, null, null, null, null,
                                 "", null, agentLogin, null, 0, "", null, "", "", GenUtil.GenerateBoardingCode());
 
                             if (tempSubTransResult == 0)
                             {
-                                if (!lstFailedInsertSeat.Contains(item.Coach_Seat_ID.ToString()))
+                                if (!lstInsertedSeat.Contains(item.Coach_Seat_ID.ToString()))
                                 {
-                                    lstFailedInsertSeat.Add(item.Coach_Seat_ID.ToString());
+                                    lstInsertedSeat.Add(item.Coach_Seat_ID.ToString());
                                 }
                             }
                         }
@@ -446,13 +446,13 @@ namespace EvveVik
 
 
                 // If no seat successfully created in tempsubtrans
-                if (lstFailedInsertSeat.Count == 0)
+                if (lstInsertedSeat.Count == 0)
                 {
-                    if (lstSelectedCoachSeatNumber.Count > 0)
+                    if (lstTakenCoachSeatNumber.Count > 0)
                     {
                         result.Status = -8;
                         string delimiter = ",";
-                        result.Message = "The selected seat " + lstSelectedCoachSeatNumber.Aggregate((i, j) => i + delimiter + j) + " has been taken. Please try select another seat.";
+                        result.Message = "The selected seat " + lstTakenCoachSeatNumber.Aggregate((i, j) => i + delimiter + j) + " has been taken. Please try select another seat.";
                         return result;
                     }
                     else
@@ -482,7 +482,7 @@ namespace EvveVik
                 string debitOrderID = "";
                 string confirmationCode = "";
 
-                int qty = lstFailedInsertSeat.Count;
+                int qty = lstInsertedSeat.Count;
                 string postTxnAgentCode = "";
                 string postTxnLoginId = "";
                 if (userRole == "Agent" || userRole == "CashAgent")
@@ -548,7 +548,7 @@ namespace EvveVik
                     result.Message = "Success";
                     result.TransactionID = pendingID;
                     string delimiter = ",";
-                    result.CoachSeatID = lstFailedInsertSeat.Aggregate((i, j) => i + delimiter + j);
+                    result.CoachSeatID = lstInsertedSeat.Aggregate((i, j) => i + delimiter + j);
                 }
                 else
                 {

@@ -318,8 +318,7 @@ namespace EvveVik
                 var arrSelectedCoachSeatIDs = objOrder.SelectedCoachSeatID.Split(',');
                 int totalSeat = arrSelectedCoachSeatIDs.Length;
 
-                var noOfOrdinarySeat = 0;
-                noOfOrdinarySeat = totalSeat - Math.Min(objOrder.CSDCount, totalSeat);
+                var noOfOrdinarySeat = totalSeat - Math.Min(objOrder.CSDCount, totalSeat);
 
                 var userData = dbContext.usp_Select_User_Branch_LoginID(objOrder.LoginID).FirstOrDefault();
 
@@ -350,7 +349,7 @@ namespace EvveVik
                             return result;
                         }
 
-                        var totalBalance = Convert.ToDecimal(objCashAgentBalance.Amount);
+                        var totalBalance = objCashAgentBalance.Amount;
 
                         if (totalCost > totalBalance)
                         {
@@ -370,7 +369,7 @@ namespace EvveVik
                 var toPlace = Convert.ToInt32(objCoachSchedule.ToPlace);
                 var toSubPlace = Convert.ToInt32(objCoachSchedule.ToSubPlace);
                 var toSubPlaceAddID = Convert.ToInt32(objCoachSchedule.ToSubPlaceAddID);
-                var companyID = Convert.ToInt32(objCoachSchedule.Company_ID);
+                var companyID = objCoachSchedule.Company_ID;
 
                 // Get agent LoginID
                 var agentLogin = "";
@@ -476,7 +475,6 @@ namespace EvveVik
                 string source = "onepage2";
                 string langCode = "TALTEVO";
                 string merchantTransactionID = "";
-                string transGUID = totalTransGUID;
 
                 string creditOrderID = "";
                 string debitOrderID = "";
@@ -503,7 +501,7 @@ namespace EvveVik
                         transactionType, paymentMethod, promotionID, discountedQty, discountAmount,
                         referenceNo, referenceDate, cashierName, "",
                         "", source, langCode, merchantTransactionID,
-                        transGUID, qty, 0.0M,
+                        totalTransGUID, qty, 0.0M,
                         creditOrderID, debitOrderID, confirmationCode, postTxnAgentCode, postTxnLoginId, gen.GenerateBoardingCode()
                         );
 
@@ -531,7 +529,7 @@ namespace EvveVik
                                         transactionType, paymentMethod, promotionID, discountedQty, discountAmount,
                                         referenceNo, referenceDate, cashierName, "",
                                         "", source, langCode, merchantTransactionID,
-                                        transGUID, qty, 0.0M,
+                                        totalTransGUID, qty, 0.0M,
                                         creditOrderID, debitOrderID, confirmationCode, postTxnAgentCode, postTxnLoginId, gen.GenerateBoardingCode());
 
                         if (pendingID > 0)
